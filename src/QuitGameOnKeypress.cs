@@ -5,4 +5,10 @@ public class QuitGameOnKeypress : MonoBehaviour {
     /// If left unset in the Inspector, this stays KeyCode.None.
     /// </summary>
     public KeyCode key;
+
+    void Update() {
+        if (Input.GetKeyDown(key)) {
+            Application.Quit();
+        }
+    }
 }
